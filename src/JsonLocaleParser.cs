@@ -27,7 +27,7 @@ namespace Elravan.Utils
 
         private static string RemoveJSONComments(string _string)
         {
-            var rx = new Regex(@"/\*.*?\*/");
+            var rx = new Regex(@"/\*.*?\*/", RegexOptions.Singleline);
             return rx.Replace(_string, string.Empty);
         }
     }
