@@ -12,24 +12,24 @@ namespace Elravan.Utils
     {
         public static List<LocaleInfo> Parse(string json, List<string> languages = null)
         {
-            var info = JsonReader.Deserialize<Dictionary<string, string>[]>(json);
+            var entries = JsonReader.Deserialize<Dictionary<string, string>[]>(json);
             List<LocaleInfo> result = new List<LocaleInfo>();
-            foreach (var i in info)
+            foreach (var entry in entries)
             {
                 // A null filter keeps every entry; otherwise an entry stays if its name or
                 // shortcut matches, ignoring case.
-                if (languages != null && !languages.Contains(i["name"], System.StringComparer.InvariantCultureIgnoreCase) && !languages.Contains(i["shortcut"], System.StringComparer.InvariantCultureIgnoreCase))
+                if (languages != null && !languages.Contains(entry["name"], System.StringComparer.InvariantCultureIgnoreCase) && !languages.Contains(entry["shortcut"], System.StringComparer.InvariantCultureIgnoreCase))
                 {
                     continue;
                 }
-                var fbLocale = i.ContainsKey("fbLocale") ? i["fbLocale"] : null;
+                var fbLocale = entry.ContainsKey("fbLocale") ? entry["fbLocale"] : null;
                 // A missing "rtl" means left-to-right; a present value that is not "true" or
                 // "false" makes bool.Parse throw.
-                bool rtl = i.ContainsKey("rtl") && bool.Parse(i["rtl"]);
-                var zenDeskLocale = i.ContainsKey("zenDeskLocale") ? i["zenDeskLocale"] : null;
+                bool rtl = entry.ContainsKey("rtl") && bool.Parse(entry["rtl"]);
+                var zenDeskLocale = entry.ContainsKey("zenDeskLocale") ? entry["zenDeskLocale"] : null;
                 // The keys read here without a check must be present, or the indexer throws
                 // KeyNotFoundException.
-                result.Add(new LocaleInfo(i["name"], i["shortcut"], i["culture"], rtl, fbLocale, i["native"], i["inputRanges"], zenDeskLocale));
+                result.Add(new LocaleInfo(entry["name"], entry["shortcut"], entry["culture"], rtl, fbLocale, entry["native"], entry["inputRanges"], zenDeskLocale));
             }
             return result;
         }
