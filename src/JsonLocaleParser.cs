@@ -25,10 +25,10 @@ namespace Elravan.Utils
             return strings;
         }
 
-        private static string RemoveJSONComments(string _string)
+        private static string RemoveJSONComments(string json)
         {
             var rx = new Regex(@"/\*.*?\*/", RegexOptions.Singleline);
-            return rx.Replace(_string, string.Empty);
+            return rx.Replace(json, string.Empty);
         }
     }
 }
